@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// names.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Runs only if something calls it by reflection, and nothing in the shown code does. The
