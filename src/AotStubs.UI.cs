@@ -29,13 +29,12 @@ namespace Unity.VisualScripting.Generated.Aot
             {
                 // Naming the closed generic type with these exact type arguments makes an AOT
                 // build generate code for this instantiation, so it is not left to be discovered
-                // at run time. The two Invoke calls cast to InvokerBase so that both the
-                // argument-taking overload and the parameterless one are referenced, and neither
-                // path is stripped. The member passed in is default because only the reference
-                // matters here.
+                // at run time. The two Invoke calls reference both the argument-taking overload
+                // and the parameterless one, so neither path is stripped. The member passed in is
+                // default because only the reference matters here.
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -57,8 +56,8 @@ namespace Unity.VisualScripting.Generated.Aot
                 // Boolean out. If the parameter types here change, they must still match that
                 // shape.
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -79,8 +78,8 @@ namespace Unity.VisualScripting.Generated.Aot
                 // Two object parameters and a Boolean result make this the same closed type that
                 // the inequality stubs build. Naming it more than once is harmless.
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -98,8 +97,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -116,8 +115,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -130,8 +129,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -144,8 +143,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -160,8 +159,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -174,8 +173,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -188,8 +187,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -205,8 +204,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -219,8 +218,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -233,8 +232,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -249,8 +248,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -263,8 +262,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -277,8 +276,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -294,8 +293,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -308,8 +307,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -322,8 +321,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -339,8 +338,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -353,8 +352,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -367,8 +366,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -383,8 +382,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -397,8 +396,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -411,8 +410,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -427,8 +426,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -441,8 +440,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -455,8 +454,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -472,8 +471,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -486,8 +485,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -500,8 +499,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -516,8 +515,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -530,8 +529,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -544,8 +543,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -561,8 +560,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -575,8 +574,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -589,8 +588,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -605,8 +604,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -619,8 +618,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -633,8 +632,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -650,8 +649,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -664,8 +663,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -678,8 +677,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -694,8 +693,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -708,8 +707,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -722,8 +721,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -738,8 +737,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -752,8 +751,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -766,8 +765,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -783,8 +782,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -797,8 +796,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -811,8 +810,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -827,8 +826,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -841,8 +840,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -855,8 +854,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
 
@@ -871,8 +870,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u);
+                invoker.Invoke(null);
             }
         }
 
@@ -889,8 +888,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default);
-                ((InvokerBase)invoker).Invoke(null, u, v);
-                ((InvokerBase)invoker).Invoke(null);
+                invoker.Invoke(null, u, v);
+                invoker.Invoke(null);
             }
         }
     }
