@@ -36,8 +36,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// instance slot. Both overloads are kept because a graph may reach the invoker through
 			// either one.
 			u0.Invoke(null);
-			// The explicit return has no effect on behaviour. Every stub ends the same way.
-			return;
 		}
 
 		[Preserve]
@@ -52,7 +50,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -65,7 +62,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -76,7 +72,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -86,7 +81,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -97,7 +91,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -108,7 +101,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -118,7 +110,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -129,7 +120,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -140,7 +130,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -150,7 +139,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -161,7 +149,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -172,7 +159,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		/// <summary>
@@ -186,7 +172,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -197,7 +182,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -208,7 +192,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		/// <summary>
@@ -222,7 +205,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -233,7 +215,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -244,7 +225,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -254,7 +234,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -265,7 +244,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -276,7 +254,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -286,7 +263,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -297,7 +273,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -308,7 +283,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		/// <summary>
@@ -322,7 +296,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -333,7 +306,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -344,7 +316,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -354,7 +325,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -365,7 +335,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -376,7 +345,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -386,7 +354,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -397,7 +364,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -408,7 +374,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -418,7 +383,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -429,7 +393,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -440,7 +403,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -450,7 +412,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -461,7 +422,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -472,7 +432,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -482,7 +441,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -493,7 +451,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -504,7 +461,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -514,7 +470,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -525,7 +480,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -536,7 +490,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -546,7 +499,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -557,7 +509,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -568,7 +519,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -578,7 +528,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -589,7 +538,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -600,7 +548,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -610,7 +557,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -621,7 +567,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -632,7 +577,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -642,7 +586,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -653,7 +596,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		[Preserve]
@@ -664,7 +606,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0, o1);
 			u0.Invoke(null);
-			return;
 		}
 
 		/// <summary>
@@ -679,7 +620,6 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			u0.Invoke(null, o0);
 			u0.Invoke(null);
-			return;
 		}
 	}
 }
