@@ -25,13 +25,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The generic arguments must match the operator's signature exactly, one
             // UnityEngine.Object in and a bool out. The ahead-of-time compiler then emits the
             // closed generic invoker type that visual scripting needs at run time.
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This call passes the target explicitly, which references the invoke path that takes
             // one argument.
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
             // This call passes no arguments. It is kept alongside the one-argument call so that
             // both invoke paths are referenced in the build.
-            s0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -53,12 +53,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // This invoker takes two UnityEngine.Object parameters and returns bool. Equality and
             // inequality share the same closed generic type, so it must keep exactly these type
             // arguments.
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // The explicit two-argument call references the invoke path that takes both operands.
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
             // The call without arguments references the other invoke path on the same invoker
             // instance.
-            s0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Here != binds to UnityEngine.Object's inequality operator because of the declared
             // operand type. The discarded result only keeps that call compiled in.
             _ = a != b; // op_Inequality UnityEngine.Animations.LookAtConstraint
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // With the target typed as UnityEngine.Object, this is the same conversion the other
             // stubs reference.
             _ = (bool)target; // converts UnityEngine.Animations.ParentConstraint to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.Animations.ParentConstraint
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -111,9 +111,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.Animations.ParentConstraint
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AssetBundle to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -137,9 +137,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operator called here is UnityEngine.Object's equality, decided by the declared
             // type of a and b.
             _ = a == b; // op_Equality UnityEngine.AssetBundle
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AssetBundle
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -162,9 +162,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AssetBundleManifest to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -173,9 +173,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AssetBundleManifest
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AssetBundleManifest
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioSource to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -211,9 +211,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = a == b; // op_Equality UnityEngine.AudioSource
             // The same invoker shape as in every equality stub. Changing its type arguments would
             // preserve a different generic instantiation.
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -222,9 +222,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioSource
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioLowPassFilter to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -247,9 +247,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioLowPassFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioLowPassFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioHighPassFilter to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -282,9 +282,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioHighPassFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -293,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioHighPassFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioReverbFilter to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -317,9 +317,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioReverbFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -328,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioReverbFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -342,9 +342,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioClip to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioClip
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -364,9 +364,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioClip
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioBehaviour to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioBehaviour
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioBehaviour
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -413,9 +413,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioListener to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -424,9 +424,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioListener
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -435,9 +435,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioListener
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioReverbZone to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioReverbZone
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -470,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioReverbZone
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioDistortionFilter to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -494,9 +494,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioDistortionFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -505,9 +505,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioDistortionFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -518,9 +518,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioEchoFilter to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -529,9 +529,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioEchoFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -540,9 +540,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioEchoFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -553,9 +553,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.AudioChorusFilter to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.AudioChorusFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -575,9 +575,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.AudioChorusFilter
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.WebCamTexture to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.WebCamTexture
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -611,9 +611,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.WebCamTexture
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The target is null and typed as UnityEngine.Object, so no mixer asset is needed for
             // this to compile or run.
             _ = (bool)target; // converts UnityEngine.Audio.AudioMixer to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.Audio.AudioMixer
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -649,9 +649,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.Audio.AudioMixer
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -662,9 +662,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.Audio.AudioMixerGroup to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -673,9 +673,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.Audio.AudioMixerGroup
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -684,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a != b; // op_Inequality UnityEngine.Audio.AudioMixerGroup
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -699,9 +699,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object target = null;
             _ = (bool)target; // converts UnityEngine.Audio.AudioMixerSnapshot to Boolean with op_Implicit
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            s0.Invoke(null, target); // StaticInvoke_op_Implicit
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, target); // StaticInvoke_op_Implicit
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -710,9 +710,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null;
             UnityEngine.Object b = null;
             _ = a == b; // op_Equality UnityEngine.Audio.AudioMixerSnapshot
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Equality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Equality
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -723,9 +723,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The final inequality reference. As everywhere in this class, the value is discarded
             // and only the compiled call matters.
             _ = a != b; // op_Inequality UnityEngine.Audio.AudioMixerSnapshot
-            var s0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            s0.Invoke(null, a, b); // StaticInvoke_op_Inequality
-            s0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b); // StaticInvoke_op_Inequality
+            invoker.Invoke(null);
         }
     }
 }

@@ -28,14 +28,14 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// ahead-of-time compiler emit code for this closed generic type. That code cannot be
 			// created at run time. The null argument is fine here, because only the type
 			// instantiation matters for code generation.
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Calling Invoke with the instance slot and both operands references the
 			// three-argument path of this invoker type, so that path is generated too.
-			u0.Invoke(null, o0, o1);
+			invoker.Invoke(null, o0, o1);
 			// This second call references the other Invoke overload, the one taking only the
 			// instance slot. Both overloads are kept because a graph may reach the invoker through
 			// either one.
-			u0.Invoke(null);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The invoker takes one operand and returns bool, matching the conversion above. It is
 			// a separate closed generic type from the two-operand invoker, so it needs its own
 			// instantiation.
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -59,9 +59,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// This binds to UnityEngine.Object's equality operator. With both operands null, the
 			// comparison is true.
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -69,18 +69,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -98,18 +98,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -127,18 +127,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -146,9 +146,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -169,9 +169,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_WheelCollider_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -179,9 +179,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -189,9 +189,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_Video_VideoClip_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -222,18 +222,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -241,9 +241,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -251,18 +251,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -293,9 +293,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void Alert_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -303,9 +303,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -313,18 +313,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void AudioManager_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -342,18 +342,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Bilan_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -361,9 +361,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -371,18 +371,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void ChoiceButton_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -400,18 +400,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void DialogueNode_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -429,18 +429,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void EndOfDayMessage_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -458,18 +458,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void Helped_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -477,9 +477,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -487,18 +487,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void MessageBubble_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -516,18 +516,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void MessageImage_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -545,18 +545,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void MessageSystem_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -564,9 +564,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -574,18 +574,18 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void PlayerData_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -593,9 +593,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 == o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 			var o0 = default(UnityEngine.Object);
 			var o1 = default(UnityEngine.Object);
 			var r0 = o0 != o1;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0, o1);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0, o1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void Spent_op_Implicit() {
 			var o0 = default(UnityEngine.Object);
 			var r0 = (bool)o0;
-			var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			u0.Invoke(null, o0);
-			u0.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, o0);
+			invoker.Invoke(null);
 		}
 	}
 }
