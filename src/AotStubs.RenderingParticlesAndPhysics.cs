@@ -33,14 +33,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // default gives null for this reference type. The stub needs only the call site, not
             // real objects, so no value here carries meaning.
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
             // A bare comparison is not a valid C# statement, so the result goes to a discard. Both
             // sides are typed UnityEngine.Object, so this binds to the user-defined operator on
             // UnityEngine.Object, not to plain reference equality. That is also why the type named
             // in the method does not appear in the body.
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             // Building the closed generic type, with two UnityEngine.Object parameters and a bool
             // result, is what makes the ahead-of-time compiler emit this instantiation. The
             // MethodInfo is left at its default because the stub only needs the type to exist in
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
             // The target argument is null because the operator is static and has no instance. This
             // call shape matches the two-operand signature.
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             // A second call site with only the target argument, so the Invoke member chosen for
             // this shape is compiled into the build as well.
             invoker0.Invoke(null);
@@ -61,14 +61,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
             // C# requires == and != to be declared as separate operator methods, so != needs its
             // own reference; the equality stub alone does not keep it.
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -99,12 +99,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_GraphicsSettings_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -115,12 +115,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_GraphicsSettings_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -142,24 +142,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -180,24 +180,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -218,24 +218,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rendering_SortingGroup_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Rendering_SortingGroup_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -256,24 +256,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Playables_PlayableAsset_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Playables_PlayableAsset_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -294,24 +294,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Experimental_Rendering_RayTracingShader_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -331,24 +331,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Playables_PlayableDirector_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Playables_PlayableDirector_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -369,24 +369,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_GUISkin_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_GUISkin_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -406,24 +406,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ParticleSystem_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_ParticleSystem_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -444,24 +444,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ParticleSystemRenderer_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_ParticleSystemRenderer_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -481,24 +481,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -519,24 +519,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ArticulationBody_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_ArticulationBody_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -556,24 +556,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_PhysicMaterial_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_PhysicMaterial_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -594,24 +594,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Rigidbody_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Rigidbody_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -632,24 +632,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Collider_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_Collider_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -669,24 +669,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_CharacterController_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_CharacterController_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -706,24 +706,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_MeshCollider_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_MeshCollider_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -743,24 +743,24 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_CapsuleCollider_op_Equality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 == arg0;
+            _ = arg0 == arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_CapsuleCollider_op_Inequality()
         {
-            UnityEngine.Object thisArg0 = default(UnityEngine.Object);
             UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
 
-            _ = thisArg0 != arg0;
+            _ = arg0 != arg1;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            invoker0.Invoke(null, thisArg0, arg0);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
