@@ -60,10 +60,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpringJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            // The cast picks Unity's implicit bool conversion on UnityEngine.Object, which the
+            // Assignment picks Unity's implicit bool conversion on UnityEngine.Object, which the
             // method name calls op_Implicit. A null reference converts to false, the same answer
             // Unity gives for a destroyed object.
-            bool b = (bool)obj0;
+            bool b = obj0;
             // The conversion has one operand and a bool result, so this invoker takes two type
             // arguments where the comparison stubs take three. It is a different generic
             // instantiation and is compiled on its own.
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_DistanceJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_FrictionJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_HingeJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_RelativeJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SliderJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TargetJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_FixedJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelJoint2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Effector2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AreaEffector2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PointEffector2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PlatformEffector2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SurfaceEffector2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -597,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
             UnityEngine.Object obj0 = null;
-            bool b = (bool)obj0;
+            bool b = obj0;
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, obj0);
             func.Invoke(null);

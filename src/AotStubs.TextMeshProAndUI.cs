@@ -46,16 +46,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 		
 		/// <summary>
-		/// Explicitly casting UnityEngine.Object to bool uses its truth operator, which a graph
+		/// Converting UnityEngine.Object to bool uses its truth operator, which a graph
 		/// node uses to test whether a reference is still alive.
 		/// </summary>
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{
 			UnityEngine.Object l_TMPro_TMP_SubMeshOpImplicitArg0 = default(UnityEngine.Object);
-			// A default reference casts to false. The value is only used to force compilation of
+			// A default reference converts to false. The value is only used to force compilation of
 			// the operator.
-			bool returnedValue = (bool)l_TMPro_TMP_SubMeshOpImplicitArg0;
+			bool returnedValue = l_TMPro_TMP_SubMeshOpImplicitArg0;
 			// A single-argument invoker matches the one-parameter truth operator, unlike the
 			// two-parameter one used for equality and inequality.
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{
 			UnityEngine.Object l_TMPro_TMP_SubMeshUIOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_TMPro_TMP_SubMeshUIOpImplicitArg0;
+			bool returnedValue = l_TMPro_TMP_SubMeshUIOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_TMPro_TMP_SubMeshUIOpImplicitArg0);
 			invoker.Invoke(null);
@@ -136,7 +136,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object l_TMPro_TMP_TextOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_TMPro_TMP_TextOpImplicitArg0;
+			bool returnedValue = l_TMPro_TMP_TextOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_TMPro_TMP_TextOpImplicitArg0);
 			invoker.Invoke(null);
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelinePreferences_op_Implicit()
 		{
 			UnityEngine.Object l_TimelinePreferencesOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_TimelinePreferencesOpImplicitArg0;
+			bool returnedValue = l_TimelinePreferencesOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_TimelinePreferencesOpImplicitArg0);
 			invoker.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TimelineProjectSettings_op_Implicit()
 		{
 			UnityEngine.Object l_TimelineProjectSettingsOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_TimelineProjectSettingsOpImplicitArg0;
+			bool returnedValue = l_TimelineProjectSettingsOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_TimelineProjectSettingsOpImplicitArg0);
 			invoker.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
 			UnityEngine.Object l_Unity_VisualScripting_AnimatorMessageListenerOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_Unity_VisualScripting_AnimatorMessageListenerOpImplicitArg0;
+			bool returnedValue = l_Unity_VisualScripting_AnimatorMessageListenerOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_Unity_VisualScripting_AnimatorMessageListenerOpImplicitArg0);
 			invoker.Invoke(null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
 			UnityEngine.Object l_Unity_VisualScripting_LudiqBehaviourOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_Unity_VisualScripting_LudiqBehaviourOpImplicitArg0;
+			bool returnedValue = l_Unity_VisualScripting_LudiqBehaviourOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_Unity_VisualScripting_LudiqBehaviourOpImplicitArg0);
 			invoker.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object l_Unity_VisualScripting_LudiqScriptableObjectOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_Unity_VisualScripting_LudiqScriptableObjectOpImplicitArg0;
+			bool returnedValue = l_Unity_VisualScripting_LudiqScriptableObjectOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_Unity_VisualScripting_LudiqScriptableObjectOpImplicitArg0);
 			invoker.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void Unity_VisualScripting_MacroScriptableObject_op_Implicit()
 		{
 			UnityEngine.Object l_Unity_VisualScripting_MacroScriptableObjectOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_Unity_VisualScripting_MacroScriptableObjectOpImplicitArg0;
+			bool returnedValue = l_Unity_VisualScripting_MacroScriptableObjectOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_Unity_VisualScripting_MacroScriptableObjectOpImplicitArg0);
 			invoker.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_ButtonOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_ButtonOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_ButtonOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_ButtonOpImplicitArg0);
 			invoker.Invoke(null);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_DropdownOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_DropdownOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_DropdownOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_DropdownOpImplicitArg0);
 			invoker.Invoke(null);
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_GraphicOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_GraphicOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_GraphicOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_GraphicOpImplicitArg0);
 			invoker.Invoke(null);
@@ -485,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_GraphicRaycasterOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_GraphicRaycasterOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_GraphicRaycasterOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_GraphicRaycasterOpImplicitArg0);
 			invoker.Invoke(null);
@@ -517,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_ImageOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_ImageOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_ImageOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_ImageOpImplicitArg0);
 			invoker.Invoke(null);
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_InputFieldOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_InputFieldOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_InputFieldOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_InputFieldOpImplicitArg0);
 			invoker.Invoke(null);
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_AspectRatioFitterOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_AspectRatioFitterOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_AspectRatioFitterOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_AspectRatioFitterOpImplicitArg0);
 			invoker.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_CanvasScalerOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_CanvasScalerOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_CanvasScalerOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_CanvasScalerOpImplicitArg0);
 			invoker.Invoke(null);
@@ -651,7 +651,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_ContentSizeFitterOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_ContentSizeFitterOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_ContentSizeFitterOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_ContentSizeFitterOpImplicitArg0);
 			invoker.Invoke(null);
@@ -687,7 +687,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object l_UnityEngine_UI_GridLayoutGroupOpImplicitArg0 = default(UnityEngine.Object);
-			bool returnedValue = (bool)l_UnityEngine_UI_GridLayoutGroupOpImplicitArg0;
+			bool returnedValue = l_UnityEngine_UI_GridLayoutGroupOpImplicitArg0;
 			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, l_UnityEngine_UI_GridLayoutGroupOpImplicitArg0);
 			invoker.Invoke(null);
