@@ -78,9 +78,9 @@ public class AotStubsTests
         while (at < il.Length)
         {
             var value = (short)il[at++];
-            if (value == 0xFE)
+            if (value == OpCodes.Prefix1.Value)
             {
-                value = (short)(0xFE00 | il[at++]);
+                value = (short)(value << 8 | il[at++]);
             }
             var code = opCodes[value];
             switch (code.OperandType)
